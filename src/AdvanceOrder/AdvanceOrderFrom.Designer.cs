@@ -69,6 +69,7 @@ namespace AdvanceOrder
             this.returnBtn = new DevExpress.XtraEditors.SimpleButton();
             this.messageLabel = new System.Windows.Forms.Label();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
+            this.orderFlowPanel = new System.Windows.Forms.FlowLayoutPanel();
             this.mainPanel.SuspendLayout();
             this.Head.SuspendLayout();
             this.panel1.SuspendLayout();
@@ -183,11 +184,21 @@ namespace AdvanceOrder
             this.mainPanel.Controls.Add(this.Num8);
             this.mainPanel.Controls.Add(this.Head);
             this.mainPanel.Controls.Add(this.panel1);
+            this.mainPanel.Controls.Add(this.orderFlowPanel);
             this.mainPanel.Location = new System.Drawing.Point(0, 0);
             this.mainPanel.Margin = new System.Windows.Forms.Padding(0);
             this.mainPanel.Name = "mainPanel";
             this.mainPanel.Size = new System.Drawing.Size(669, 542);
             this.mainPanel.TabIndex = 6;
+            // 
+            // orderFlowPanel
+            // 
+            this.orderFlowPanel.AutoScroll = true;
+            this.orderFlowPanel.Location = new System.Drawing.Point(0, 46);
+            this.orderFlowPanel.Margin = new System.Windows.Forms.Padding(0);
+            this.orderFlowPanel.Name = "orderFlowPanel";
+            this.orderFlowPanel.Size = new System.Drawing.Size(669, 174);
+            this.orderFlowPanel.TabIndex = 68;
             // 
             // Confirm
             // 
@@ -551,6 +562,7 @@ namespace AdvanceOrder
             this.confirmedButton.Name = "confirmedButton";
             this.confirmedButton.Size = new System.Drawing.Size(130, 49);
             this.confirmedButton.TabIndex = 9;
+            this.confirmedButton.Text = "已确认";
             this.confirmedButton.Click += new System.EventHandler(this.confirmedButton_Click);
             // 
             // suspendingButton
@@ -737,5 +749,6 @@ namespace AdvanceOrder
         private System.Windows.Forms.Panel Head;
         public System.Windows.Forms.TextBox serialNum;
         private System.Windows.Forms.Label Title;
+        private System.Windows.Forms.FlowLayoutPanel orderFlowPanel;
     }
 }

@@ -20,7 +20,7 @@ namespace AdvanceOrder
         public PosCommons.Moudule.BaseMainForm ffrm = null;
         float x;
         float y;
-        private int cursorPosition = 0;
+        internal int cursorPosition = 0;
         public string getSerialNum = "";
         private static Logger logger = LogManager.GetCurrentClassLogger();
         public AdvanceOrderFrom()
@@ -92,6 +92,11 @@ namespace AdvanceOrder
         }
         public void queryBookingFormList()
         {
+            //每次查询都重新显示列表
+            while (orderFlowPanel.Controls.Count > 0)
+            {
+                orderFlowPanel.Controls[0].Dispose();
+            }
             List<ReserveOrderHeader> rohl = null;
             StringBuilder sb = new StringBuilder();
             sb.Append(" select *  from  RESERVE_ORDER_HEADER  WHERE DOC_STATUS='3' AND STATUS='0' ");
@@ -102,13 +107,21 @@ namespace AdvanceOrder
             {
                 if (rohl != null && rohl.Count > 0)
                 {
-                    
+                    foreach (ReserveOrderHeader roh in rohl)
+                    {
+                        TakeOut.AdvanceOrderControl aoc = new TakeOut.AdvanceOrderControl(this);
+                        aoc.orderId.Text = roh.DOC_ID;
+                        aoc.userName.Text = roh.PICKUP_NAME;
+                        aoc.phoneNumber.Text = roh.PICKUP_PHONE;
+                        aoc.time.Text = roh.PLAN_PICKUP_DATE.HasValue ? roh.PLAN_PICKUP_DATE.Value.ToString("yyyy-MM-dd HH:mm") : "";
+                        orderFlowPanel.Controls.Add(aoc);
+                    }
                 }
             }
         }
         private void confirmedButton_Click(object sender, EventArgs e)
         {
-
+            queryBookingFormList();
         }
 
         private void returnBtn_Click(object sender, EventArgs e)
@@ -160,6 +173,7 @@ namespace AdvanceOrder
 
         private void Back_Click(object sender, EventArgs e)
         {
+            returnBtn_Click(sender, e);
         }
 
         private void Empty_Click(object sender, EventArgs e)

@@ -31,7 +31,8 @@ namespace TakeOut {
         /// land here.
         /// </summary>
         private void TakeOutOrder_click(object sender, EventArgs e) {
-
+            parentForm.serialNum.Text = orderId.Text;
+            parentForm.cursorPosition = orderId.Text.Length;
         }
         
         protected override void Dispose(bool disposing) {
