@@ -50,12 +50,12 @@ namespace AdvanceOrder.Tests
             Click(lookup, "Empty");
             Assert.Equal("SA", lookup.serialNum.Text);
 
-            // Deleting the "A" of "SA" puts the prefix back in front, with the cursor after it.
+            // Backspace into the "SA" prefix leaves it whole, with the cursor after it.
             Click(lookup, "Backspace");
-            Assert.Equal("SAS", lookup.serialNum.Text);
+            Assert.Equal("SA", lookup.serialNum.Text);
             Click(lookup, "Num00");
             Click(lookup, "Num1");
-            Assert.Equal("SA001S", lookup.serialNum.Text);
+            Assert.Equal("SA001", lookup.serialNum.Text);
         }
 
         [Fact]

@@ -73,7 +73,14 @@ namespace AdvanceOrder
                     con.Top = Convert.ToInt32(Convert.ToSingle(mytag[3]) * newy);//顶边距
                     // Font size follows the height ratio only.
                     Single currentSize = Convert.ToSingle(mytag[4]) * newy;//字体大小
+                    System.Drawing.Font oldFont = con.Font;
                     con.Font = new System.Drawing.Font(con.Font.Name, currentSize, con.Font.Style, con.Font.Unit);
+                    // The replaced font is released, unless it was the parent's font, which the control
+                    // only inherited.
+                    if (oldFont != cons.Font)
+                    {
+                        oldFont.Dispose();
+                    }
                     if (con.Controls.Count > 0)
                     {
                         setControls(newx, newy, con);
@@ -215,11 +222,12 @@ namespace AdvanceOrder
                     serialNum.Text = "SA";
                     cursorPosition = serialNum.Text.Length;
                 }
-                // If the "SA" prefix was deleted, it is added back in front of the remaining text.
+                // If a letter of the "SA" prefix was deleted, the deletion is undone; text with no
+                // "SA" at all gets it added in front.
                 // Contains matches "SA" anywhere in the text, not only at the start.
                 if (serialNum.Text.Length>0 && !serialNum.Text.Contains("SA"))
                 {
-                    serialNum.Text = "SA"+ serialNum.Text;
+                    serialNum.Text = (sOldFront + sOldBack).StartsWith("SA") ? sOldFront + sOldBack : "SA" + serialNum.Text;
                     cursorPosition = cursorPosition + 1;
                 }
             }
