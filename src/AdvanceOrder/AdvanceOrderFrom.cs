@@ -15,9 +15,9 @@ namespace AdvanceOrder
 {
     public partial class AdvanceOrderFrom : Form
     {
-        public OrderInquiry ffrmOi = null;
+        public OrderInquiry orderInquiry = null;
 
-        public PosCommons.Moudule.BaseMainForm ffrm = null;
+        public PosCommons.Moudule.BaseMainForm mainForm = null;
         float x;
         float y;
         internal int cursorPosition = 0;
@@ -32,10 +32,10 @@ namespace AdvanceOrder
             y = this.Height;
             setTag(this);
         }
-        public AdvanceOrderFrom(PosCommons.Moudule.BaseMainForm frm,OrderInquiry ffrm2)
+        public AdvanceOrderFrom(PosCommons.Moudule.BaseMainForm frm,OrderInquiry inquiry)
         {
-            ffrm = frm;
-            ffrmOi = ffrm2;
+            mainForm = frm;
+            orderInquiry = inquiry;
             InitializeComponent();
             x = this.Width;
             y = this.Height;
@@ -133,12 +133,12 @@ namespace AdvanceOrder
 
         private void returnBtn_Click(object sender, EventArgs e)
         {
-            // Brings the calling inquiry form back before closing. ffrmOi is set only by the
+            // Brings the calling inquiry form back before closing. orderInquiry is set only by the
             // two-argument constructor.
-            ffrmOi.TopLevel = true;
-            ffrmOi.TopMost = false;
-            ffrmOi.ControlBox = false;
-            ffrmOi.Show();
+            orderInquiry.TopLevel = true;
+            orderInquiry.TopMost = false;
+            orderInquiry.ControlBox = false;
+            orderInquiry.Show();
             this.Close();
            
         }
