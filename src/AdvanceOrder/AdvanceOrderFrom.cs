@@ -107,7 +107,6 @@ namespace AdvanceOrder
             List<ReserveOrderHeader> rohl = null;
             StringBuilder sb = new StringBuilder();
             sb.Append(" select *  from  RESERVE_ORDER_HEADER  WHERE DOC_STATUS='3' AND STATUS='0' ");
-            Dictionary<string, object> paramObjs = new Dictionary<string, object>();
             D<String> sqlobj = new D<String>(sb.ToString());
             RetCode retCode = DevMethod.getDataByWebService<D<String>, List<ReserveOrderHeader>>("findDataBySql", "findDataBySql", sqlobj, out rohl);
             if (retCode == PosCommons.CommonMethod.RetCode.SUCCESS)
@@ -147,14 +146,11 @@ namespace AdvanceOrder
         {
             try
             {
-                string serialNumss = serialNum.Text.ToString();
-                
                 List<ReserveOrderHeader> rohl = null;
                 StringBuilder sb = new StringBuilder();
                 // Single quotes in the typed number are doubled, so an apostrophe stays inside the
                 // DOC_ID string literal and does not end it.
-                sb.Append(" select *  from  RESERVE_ORDER_HEADER  WHERE DOC_STATUS='3' AND STATUS='0' and  DOC_ID = '"+ serialNumss.Replace("'", "''") + "' ");
-                Dictionary<string, object> paramObjs = new Dictionary<string, object>();
+                sb.Append(" select *  from  RESERVE_ORDER_HEADER  WHERE DOC_STATUS='3' AND STATUS='0' and  DOC_ID = '"+ serialNum.Text.Replace("'", "''") + "' ");
                 D<String> sqlobj = new D<String>(sb.ToString());
                 RetCode retCode = DevMethod.getDataByWebService<D<String>, List<ReserveOrderHeader>>("findDataBySql", "findDataBySql", sqlobj, out rohl);
                 if (retCode == PosCommons.CommonMethod.RetCode.SUCCESS)
