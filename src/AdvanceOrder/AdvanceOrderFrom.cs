@@ -243,7 +243,7 @@ namespace AdvanceOrder
             {
                 // A shorter id is passed to getJointStr with its current length and a target
                 // length of 5.
-                strProductStoreId = PosCommons.Module.UtilCommons.getJointStr((long)strProductStoreId.Length, strProductStoreId, 5);
+                strProductStoreId = PosCommons.Module.UtilCommons.getJointStr(strProductStoreId.Length, strProductStoreId, 5);
             }
             // The prefill is "SA" + 5-character store id + scale id, and the cursor is placed
             // after it.
