@@ -74,7 +74,7 @@ namespace PosCommons.CommonMethod
         public static RetCode getDataByWebService<TIn, TOut>(string service, string method, TIn request, out TOut result)
         {
             result = default(TOut);
-            D<string> sql = (object)request as D<string>;
+            D<string> sql = request as D<string>;
             if (method != "findDataBySql" || sql == null)
             {
                 return RetCode.FAIL;
